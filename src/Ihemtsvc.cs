@@ -29,5 +29,9 @@ namespace HEMToolsLauncher.HEMService {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Ihemtsvc/Register", ReplyAction="http://tempuri.org/Ihemtsvc/RegisterResponse")]
         bool Register(string login, string pass, string email, string name, string lastname);
     }
+    public class LoginResult { public System.Guid SessionId; }
+    public class LogoutResult { public bool Success; }
+    public class PingResult { public bool Success; }
+    public class LicenseDefinition { }
 }
 #pragma warning restore 1591
